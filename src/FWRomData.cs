@@ -47,7 +47,7 @@ internal class FWRomData
 		int i = 0;
 
 		// Addresses beyond the addressable size return 0xFF without reading the buffer.
-		if ((m_iFlashPage + 1) * m_iPageSize < a_iFlashAddr)
+		if ((m_iFlashPage + 1) * m_iPageSize <= a_iFlashAddr)
 		{
 			return bData;
 		}
@@ -80,7 +80,7 @@ internal class FWRomData
 		byte bClear = 0;
 		int i = 0;
 
-		if ((m_iFlashPage + 1) * m_iPageSize < a_iFlashAddr)
+		if ((m_iFlashPage + 1) * m_iPageSize <= a_iFlashAddr)
 		{
 			return bFlg;
 		}

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 namespace CE99
 {
-	public class CEDef : Form
+	public partial class CEDef : Form
 	{
 		public const int CSTI_ANITRANSMIT_ADDR = 603;
 		public const int CSTI_ANITRANSMIT_STARTBIT = 4;

@@ -33,6 +33,7 @@ namespace Firmware_Writing
 		{
 			m_iEventID = a_iID;
 			m_fwsLogging = new FWLogging("upDownload");
+			this.Load += new EventHandler(upDownload_Load);
 		}
 
 		// ロードイベント
@@ -42,7 +43,7 @@ namespace Firmware_Writing
 			// m_iPortNum and m_iBaudRate are public and must be set before the form loads.
 			// m_fwsRomData goes by reference, so the call can replace the instance this form
 			// holds.
-			fwsCommStart.DownLoadEvent(m_iPortNum, m_iBaudRate, ref m_fwsRomData);
+			m_CommStatus = fwsCommStart.DownLoadEvent(m_iPortNum, m_iBaudRate, ref m_fwsRomData);
 			m_fwsLogging.LogWrite("upDownload:スレッド起動");
 		}
 
