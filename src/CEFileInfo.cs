@@ -141,10 +141,10 @@ public class CEFileInfo
 
                 if (isEnd == false)
                 {
-                    // PeekChar returning -1 means nothing follows the Flash region. The file then
-                    // counts as a complete Flash-only image, and the SG and FifeTone arrays are
-                    // left untouched.
-                    int v = file.PeekChar();
+                    // v is -1 when nothing follows the Flash region. The file then counts as a
+                    // complete Flash-only image, and the SG and FifeTone arrays are left untouched.
+                    // The position is compared, since PeekChar decodes the next bytes as UTF-8.
+                    int v = (file.BaseStream.Position < file.BaseStream.Length) ? 0 : -1;
 					if (v == -1)
 					{
                         bFlg = true;
@@ -199,7 +199,7 @@ public class CEFileInfo
 
 		try
 		{
-			using (BinaryWriter file = new BinaryWriter(File.OpenWrite(a_strFilePath)))
+			using (BinaryWriter file = new BinaryWriter(File.Create(a_strFilePath)))
 			{	// 指定ファイルをwrite属性でオープン
 
                 // Nothing separates the regions or records their sizes, so a reader relies only on

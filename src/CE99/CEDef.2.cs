@@ -14,7 +14,7 @@ namespace CE99
 	{
 		public CEDef()
 		{
-
+			InitializeComponent();
 		}
 
 		#region デザイナーで作成したコード

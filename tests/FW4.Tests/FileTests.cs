@@ -4,6 +4,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using CE99;
 using Xunit;
 
 namespace FW4.Tests
@@ -77,13 +78,42 @@ namespace FW4.Tests
 		}
 
 		[Fact]
+		public void EachDualWatchTimerOptionFitsItsTwoBitField()
+		{
+			FWRomData fwsRomData = new FWRomData(3, 1024);
+			byte[] bOptions = { CEDef.CSTBT_SCANNING_DUALWATCHTIMER_SECDATA_1, CEDef.CSTBT_SCANNING_DUALWATCHTIMER_SECDATA_2,
+				CEDef.CSTBT_SCANNING_DUALWATCHTIMER_SECDATA_5, CEDef.CSTBT_SCANNING_DUALWATCHTIMER_SECDATA_NC };
+
+			Assert.Equal(4, bOptions.Distinct().Count());
+			foreach (byte bOption in bOptions)
+			{
+				fwsRomData.m_bFlash[CEDef.CSTI_SCANNING_DUALWATCHTIMER_ADDR] = 0x1F;
+				fwsRomData.SetFlashData(CEDef.CSTI_SCANNING_DUALWATCHTIMER_ADDR, CEDef.CSTI_SCANNING_DUALWATCHTIMER_STARTBIT, CEDef.CSTI_SCANNING_DUALWATCHTIMER_BITNUM, bOption);
+				Assert.Equal(bOption, fwsRomData.GetFlashData(CEDef.CSTI_SCANNING_DUALWATCHTIMER_ADDR, CEDef.CSTI_SCANNING_DUALWATCHTIMER_STARTBIT, CEDef.CSTI_SCANNING_DUALWATCHTIMER_BITNUM));
+				Assert.Equal(0, fwsRomData.GetFlashData(CEDef.CSTI_SCANNING_DWINSCAN_ADDR, CEDef.CSTI_SCANNING_DWINSCAN_STARTBIT, CEDef.CSTI_SCANNING_DWINSCAN_BITNUM));
+			}
+		}
+
+		[Fact]
 		public void CEFileInfoWritesAndReadsItsRegions()
 		{
-			Assert.True(m_ceFile.Write(m_strPath, m_bEep, Bytes(8, 1), Bytes(4, 20), Bytes(2, 40)));
+			byte[] bSG = { 0xF0, 0x9F, 0x98, 0x80 };
+
+			Assert.True(m_ceFile.Write(m_strPath, m_bEep, Bytes(8, 1), bSG, Bytes(2, 40)));
 			Assert.True(m_ceFile.Read(m_strPath, ref m_bEep, ref m_bFlash, ref m_bSG, ref m_bFife));
 			Assert.Equal(Bytes(8, 1), m_bFlash);
-			Assert.Equal(Bytes(4, 20), m_bSG);
+			Assert.Equal(bSG, m_bSG);
 			Assert.Equal(Bytes(2, 40), m_bFife);
+			m_bSG = new byte[4];
+			Assert.True(m_ceFile.ReadSilent(m_strPath, ref m_bEep, ref m_bFlash, ref m_bSG, ref m_bFife));
+			Assert.Equal(bSG, m_bSG);
+
+			// A Flash-only image written over the full one leaves no stale SG or FifeTone bytes.
+			m_bSG = new byte[4];
+			Assert.True(m_ceFile.Write(m_strPath, m_bEep, Bytes(8, 60), new byte[0], new byte[0]));
+			Assert.True(m_ceFile.Read(m_strPath, ref m_bEep, ref m_bFlash, ref m_bSG, ref m_bFife));
+			Assert.Equal(Bytes(8, 60), m_bFlash);
+			Assert.Equal(new byte[4], m_bSG);
 		}
 
 		[Fact]
