@@ -116,7 +116,7 @@ namespace CE99
 		public const int CSTI_TONETABELLIST_REACH2TONE = 97+16;
 		public const int CSTI_TONETABELLIST_NEXTCELL = 1;
 		public const int CSTI_TONETABELLIST_NEXTCOL = 25;
-		public const int CSTI_TONETABELLIST_CROWN = 2;
+		public const int CSTI_TONETABELLIST_HEAD = 2;
 		public const string CSTSTR_TONETABELLIST_TAIL = " Hz";
 		public const int CSTI_TONETABLELIST_INDEXNUM = 32*5+4;
 		public const int CSTI_TONETABLELIST_VALUESTART = 1;
@@ -137,7 +137,7 @@ namespace CE99
 		public const int CSTI_TONETABELLIST_DIGITCHANGEDOWN = 60;
 		public const int CSTI_TONETABELLIST_DIGITCHANGEUP = 80;
 		public const int CSTI_TONETABELLIST_DIGITSTRANGE = 112;
-		public const char CSTCHAR_TONETABELLIST_STRANGECROWN = 'A';
+		public const char CSTCHAR_TONETABELLIST_STRANGEHEAD = 'A';
 		public const int CSTI_TONETABELLIST_ARRAYFIRSTNUM = 0;
 		public const int CSTI_TONETABELLIST_ARRAYSECONDNUM = 1;
 		public const int CSTI_TONETABELLIST_ARRAYTHIRDNUM = 2;
@@ -311,7 +311,7 @@ namespace CE99
         public const string CSTSTR_FILEOPEN_EXT_ERR = "Selected file extension is not CE99 File(.c99)";
 
 		//form_comport.cs------------------------------------------------
-		public const string CST_COMPORT_CROWN = "COM";
+		public const string CST_COMPORT_HEAD = "COM";
 		public const int CST_COMPORT_DEFAULT = 1;
 		public const int CST_BAUDRATE_MIN = 9600;
 		public const int CST_BAUDRATE_MID = 19200;
@@ -514,8 +514,8 @@ namespace CE99
 		public const string CSTSTR_CHNSET_STRIPMENU8 = "Undo";
 		public const string CSTSTR_CHNSET_CTCSSTITLE = "CTCSS frequecy";
 		public const string CSTSTR_CHNSET_DCSTITLE = "DCS Code";
-		public const string CSTSTR_CHNSET_CTCSSCROWN = "C-";
-		public const string CSTSTR_CHNSET_DCSCROWN = "D-";
+		public const string CSTSTR_CHNSET_CTCSSHEAD = "C-";
+		public const string CSTSTR_CHNSET_DCSHEAD = "D-";
 		public const string CSTSTR_CHNSET_DCSTAIL_N = "N";
 		public const string CSTSTR_CHNSET_DCSTAIL_I = "I";
 		public const string CSTSTR_CHNSET_PERIOD = ".";
@@ -597,14 +597,14 @@ namespace CE99
 		public const int CSTI_TXFREQ_BITNUM = 16;
 		public const string CSTSTR_SUBAUDIO_DISABLE = "------";
 		public const int CSTI_SUBAUDIO_JUDGENUM = 1;
-		public const int CSTI_SUBAUDIO_VALCROWNNUM = 3;
+		public const int CSTI_SUBAUDIO_VALHEADNUM = 3;
 		public const int CSTI_SUBAUDIO_VALTAILNUM = 3;
 		public const int CSTI_INVERT_VALTAILNUM = 5;
 		public const int CSTI_INVERT_STRNUM = 2;
 		public const char CSTCH_SUBAUDIO_CTCSSCHAR = 'C';
 		public const char CSTCH_SUBAUDIO_DCSCHAR = 'D';
-		public const string CSTSTR_SUBAUDIO_CTCSSCROWN = "C-";
-		public const string CSTSTR_SUBAUDIO_DCSCROWN = "D-";
+		public const string CSTSTR_SUBAUDIO_CTCSSHEAD = "C-";
+		public const string CSTSTR_SUBAUDIO_DCSHEAD = "D-";
 		public const byte CSTBT_SUBAUDIO_ENABLE = 1;
 		public const byte CSTBT_SUBAUDIO_DISABLE = 0;
 		public const int CSTI_DEC_ENABLE_ADDR = 34;
@@ -734,7 +734,7 @@ namespace CE99
 		public const double CSTDBL_CHNSET_ADJPROHIBIT_UHF520 = 520.0;
 
 		//form_subaudio.cs
-		public const int CSTI_CHNSET_ADJSTRING_CROWN = 0;
+		public const int CSTI_CHNSET_ADJSTRING_HEAD = 0;
 
         //radioctrl.cs
 		public const int CSTI_SUBAUDIO_CTCSSGETDIGIT_START = 2;
@@ -744,7 +744,7 @@ namespace CE99
 		public const int CSTI_SUBAUDIO_GRIDVALUE_READER = 0;
 		public const int CSTI_SUBAUDIO_GRIDVALUE_GETTER = 2;
 		public const int CSTI_SUBAUDIO_ARRAY_READER = 0;
-		public const int CSTI_SUBAUDIO_CROWN_READER = 0;
+		public const int CSTI_SUBAUDIO_HEAD_READER = 0;
 		public const int CSTI_SUBAUDIO_VALUE_MINLENGTH = 3;
         public const double CSTDBL_SUBAUDIO_CTCSS_MINVALUE = 67.0;
         public const double CSTDBL_SUBAUDIO_CTCSS_MAXVALUE = 256.9;
@@ -2106,7 +2106,7 @@ namespace CE99
 		public const int CSTI_NULLNUM = 0;
 
 		public const int CSTI_UNIQUENUM = 1;
-		public const int CSTI_STRING_CROWNNUM = 0;
+		public const int CSTI_STRING_HEADNUM = 0;
 
 		public const string CST_MOD_WIDE_TITLETEXT = "Modulation-Balance (Wide) Alignment";
 		public const string CST_MODNARROW_TITLETEXT = "Modulation-Balance (Narrow) Alignment";

@@ -1,5 +1,5 @@
 /*
- * Base of the command classes: holds the serial port m_fwsSerial, opens it as CEDef.CST_COMPORT_CROWN
+ * Base of the command classes: holds the serial port m_fwsSerial, opens it as CEDef.CST_COMPORT_HEAD
  * plus the port number (8 data bits, no parity, one stop bit) and closes it again. ComSleep is a
  * plain sleep of the given milliseconds.
  */
@@ -50,7 +50,7 @@ namespace Firmware_Writing
 
 			try
 			{
-				m_fwsSerial.PortName = CEDef.CST_COMPORT_CROWN + a_iPortNum.ToString();
+				m_fwsSerial.PortName = CEDef.CST_COMPORT_HEAD + a_iPortNum.ToString();
 				m_fwsSerial.BaudRate = a_iBaudRate;
 				m_fwsSerial.DataBits = 8;
 				m_fwsSerial.Parity = Parity.None;
