@@ -370,7 +370,7 @@ namespace Firmware_Writing
 			int iCnt = 0;
 			// The reply is the 6-byte echo followed by a_bSize + 4 bytes; for example, a_bSize 2
 			// expects 12 bytes.
-			int iRespSize = (int)a_bSize + (int)CMD_SEND_AFTERWAIT;
+			int iRespSize = a_bSize + CMD_SEND_AFTERWAIT;
 			byte hResult = 0;
 			byte[] bComCmd = new byte[6];
 			byte[] bRepData = new byte[a_bSize + 4];
@@ -391,7 +391,7 @@ namespace Firmware_Writing
 				bComCmd[3] = (byte)(a_iAddr & 0xFF);
 				bComCmd[4] = a_bSize;
 				// The check byte covers the first five bytes of the frame.
-				bComCmd[5] = (byte)(m_fwComSub.CalculationSubordinateByte(bComCmd, 5));
+				bComCmd[5] = m_fwComSub.CalculationBccByte(bComCmd, 5);
 
                 //送信要求
 				m_fwsSerial.Write(bComCmd, 0, 6);
@@ -427,15 +427,15 @@ namespace Firmware_Writing
                 // The check byte is computed over reply bytes 0 to a_bSize + 2 and compared with
                 // byte a_bSize + 3. The data start at byte 3, so with a_bSize 2, reply bytes 3 and
                 // 4 land in a_bRecv[0] and [1]. a_bRecv must hold at least a_bSize bytes.
-                hResult = (byte)m_fwComSub.CalculationSubordinateByte(bRepData, ((int)a_bSize + 3));
+                hResult = m_fwComSub.CalculationBccByte(bRepData, a_bSize + 3);
 
 				String strMessage = String.Format("FlashSpecialRead:BCC結果 計算{0:X2} データ{1:X2}",
-						                                                        hResult, bRepData[(int)a_bSize + 3]);
+						                                                        hResult, bRepData[a_bSize + 3]);
 				m_fwsLog.LogWrite(strMessage);
 
-				if (hResult == bRepData[(int)a_bSize + 3])
+				if (hResult == bRepData[a_bSize + 3])
 				{
-					for (iCnt = 3; iCnt < (int)a_bSize + 3; iCnt++)
+					for (iCnt = 3; iCnt < a_bSize + 3; iCnt++)
 					{
 						//正常受信であるため、応答返却バッファの用意
 						a_bRecv[iCnt - 3] = bRepData[iCnt];
@@ -470,7 +470,7 @@ namespace Firmware_Writing
 
 			bool blResult = false;
 			// The reply is the full echo of the a_bSize + 7 byte request plus one ACK/NAK byte.
-			int iRespSize2 = (int)a_bSize + 8;
+			int iRespSize2 = a_bSize + 8;
 			int iCmdSize = 0;
 			int iCnt = 0;
 			byte[] bComCmd = new byte[a_bSize + 7];
@@ -486,7 +486,7 @@ namespace Firmware_Writing
 
 				// The 16-bit length field counts the address, size byte and data. For example,
 				// a_bSize 3 gives 4 + 3 = 7, sent as 0x00, 0x07 in a 10-byte frame.
-				iCmdSize = 4 + (int)a_bSize;
+				iCmdSize = 4 + a_bSize;
 
 				bComCmd[0] = 0xF3;
 				bComCmd[1] = (byte)((iCmdSize & 0xFF00) >> 8);
@@ -494,18 +494,18 @@ namespace Firmware_Writing
 				bComCmd[3] = (byte)((a_iAddr & 0xFF00) >> 8);
 				bComCmd[4] = (byte)(a_iAddr & 0xFF);
 				bComCmd[5] = a_bSize;
-				for (iCnt = 0; iCnt < (int)a_bSize; iCnt++)
+				for (iCnt = 0; iCnt < a_bSize; iCnt++)
 				{
 					bComCmd[6 + iCnt] = a_bData[iCnt];
 				}
 				// The check byte covers every byte before it, header and data.
-				bComCmd[(int)a_bSize + 6] = (byte)m_fwComSub.CalculationSubordinateByte(bComCmd, ((int)a_bSize + 6));
+				bComCmd[a_bSize + 6] = m_fwComSub.CalculationBccByte(bComCmd, a_bSize + 6);
 
 		
 				m_fwsLog.LogWrite("FlashSpecialWrite:書込み要求送信");
 
                 //送信要求
-				m_fwsSerial.Write(bComCmd, 0, (int)a_bSize + 7);
+				m_fwsSerial.Write(bComCmd, 0, a_bSize + 7);
                 //受信待ち(この時間が短いと受信に失敗する)
                 blResult = ReadData(iRespSize2, ref bRcvData);
 
@@ -514,7 +514,7 @@ namespace Firmware_Writing
 					return blReturn;
 				}
 
-				for (iCnt = 0; iCnt < (int)a_bSize + 7; iCnt++)
+				for (iCnt = 0; iCnt < a_bSize + 7; iCnt++)
 				{
 					//受信した送信コマンド確認
 					bRepData[iCnt] = bRcvData[iCnt];
@@ -612,7 +612,7 @@ namespace Firmware_Writing
 				}
 
                 //BCC計算
-                hResult = (byte)m_fwComSub.CalculationSubordinateByte(bRepData, 6);
+                hResult = m_fwComSub.CalculationBccByte(bRepData, 6);
 
 				Message = String.Format("AdValueRead:BCC結果 計算{0:X2} データ{1:X2}", hResult, bRepData[6]);
 				m_fwsLog.LogWrite(Message);
@@ -735,7 +735,7 @@ namespace Firmware_Writing
 				bComCmd[3] = (byte)(WriteByte & 0xFF);
 				for (iCnt = 0; iCnt < Data; iCnt++)
 					bComCmd[iCnt + 4] = WriteDate[iCnt];
-				bComCmd[Data + 4] = (byte)m_fwComSub.CalculationSubordinateByte(bComCmd, Data + 4);
+				bComCmd[Data + 4] = m_fwComSub.CalculationBccByte(bComCmd, Data + 4);
                 //送信要求
 				m_fwsSerial.Write(bComCmd, 0, Data + 5);
 
@@ -793,7 +793,7 @@ namespace Firmware_Writing
 
                             // The computed and received values are stored in m_FileBcc and
                             // m_ReturnBcc whether or not they match.
-                            FileBcc1 = m_fwComSub.CalculationSubordinateByte2(m_blockBcc, 2048);
+                            FileBcc1 = m_fwComSub.CalculationBccWord(m_blockBcc, 2048);
 							m_FileBcc = FileBcc1;
 							m_ReturnBcc = RsvBCC;
 
@@ -899,7 +899,7 @@ namespace Firmware_Writing
 				}
 
                 //BCC計算
-                hResult = (byte)m_fwComSub.CalculationSubordinateByte(bRepData, 6);
+                hResult = m_fwComSub.CalculationBccByte(bRepData, 6);
 
 				Message = String.Format("AdValueRead:BCC結果 計算{0:X2} データ{1:X2}", hResult, bRepData[6]);
 				m_fwsLog.LogWrite(Message);
@@ -1003,7 +1003,7 @@ namespace Firmware_Writing
 				bComCmd[1] = 0x01;												//Datalengthは固定
 				// Unlike in ChDataChangeRequest, the check byte here is computed from the first
 				// two bytes.
-				bComCmd[2] = (byte)m_fwComSub.CalculationSubordinateByte(bComCmd, 2);		//BCC計算
+				bComCmd[2] = m_fwComSub.CalculationBccByte(bComCmd, 2);		//BCC計算
 
 				m_fwsLog.LogWrite("ChannelChangeRequest(3Eh) : CMD = " + bComCmd[0]);
 				m_fwsLog.LogWrite("ChannelChangeRequest(3Eh) : LNG = " + bComCmd[1]);
