@@ -34,7 +34,7 @@ namespace Firmware_Writing
 		public long m_FileBcc;
 		public long m_ReturnBcc;
 		/// <summary>
-		/// m_BccCom is the WriteByte value at which FirmDataWrite next reads and checks a block
+		/// m_BccCom is the block number at which FirmDataWrite next reads and checks a block
 		/// checksum. It starts at 0x4F and grows by 0x10 after each checkpoint that delivers a
 		/// checksum; this class never resets it.
 		/// </summary>
@@ -89,10 +89,10 @@ namespace Firmware_Writing
 		//*********************************************************************
 		// Method	  : ModeChangeCommand
 		// Content	  : ボーレート変更コマンド
-		// Arg		  : a_iIsOrigin 変更ボーレート値
+		// Arg		  : a_iChangeMode 変更モード  a_iBaudRate 変更ボーレート値
 		// Return	  : 変更結果  true:OK  false:NG
 		//*********************************************************************
-		public bool ModeChangeCommand(int a_iChangeMode, int a_iIsOrigin)
+		public bool ModeChangeCommand(int a_iChangeMode, int a_iBaudRate)
 		{
 			bool blReturn = false;		// 返却値
 			int iBaudrate = 9600;
@@ -701,21 +701,20 @@ namespace Firmware_Writing
 
 		#region [メソッド] FirmDataWrite
 		/// <summary>
-		/// Sends Data bytes of firmware from WriteDate as one 0xE0 0x83 frame tagged with the
-		/// 16-bit WriteByte value, and returns true on ACK. When WriteByte equals m_BccCom, it also
-		/// reads a 2-byte checksum from the device and compares it with the checksum of m_blockBcc.
-		/// A NAK (0x15) sets bNackflg true, while a missing or different checksum sets it false.
-		/// WriteDate must hold at least Data bytes.
+		/// Sends a_bSize bytes of firmware from a_bData as one 0xE0 0x83 frame tagged with the
+		/// 16-bit block number a_lBlockNum, and returns true on ACK. When a_lBlockNum equals
+		/// m_BccCom, it also reads a 2-byte checksum from the device and compares it with the
+		/// checksum of m_blockBcc. A NAK (0x15) sets bNackflg true, while a missing or different
+		/// checksum sets it false. a_bData must hold at least a_bSize bytes.
 		/// </summary>
-		public bool FirmDataWrite(long WriteByte, byte[] WriteDate, byte Data)
+		public bool FirmDataWrite(long a_lBlockNum, byte[] a_bData, byte a_bSize)
 		{
 			bool blReturn = false;
 
 			bool blResult = false;
-			long FileBcc1 = 0;
-			byte[] bComCmd = new byte[Data + 5];
-			byte[] bRepData = new byte[Data + 5];
-			byte[] bRcvData = new byte[Data + 6];
+			byte[] bComCmd = new byte[a_bSize + 5];
+			byte[] bRepData = new byte[a_bSize + 5];
+			byte[] bRcvData = new byte[a_bSize + 6];
 			byte[] bRcvBCC = new byte[2];
 			byte hResult = 0xFF;
 			int iCnt = 0;
@@ -729,20 +728,20 @@ namespace Firmware_Writing
                 //送信用データ作成
 				bComCmd[0] = 0xE0;
 				bComCmd[1] = 0x83;
-				// WriteByte's low 16 bits go high byte first. The frame is Data + 5 bytes, and the
-				// check byte covers the first Data + 4.
-				bComCmd[2] = (byte)((WriteByte & 0xFF00) >> 8);
-				bComCmd[3] = (byte)(WriteByte & 0xFF);
-				for (iCnt = 0; iCnt < Data; iCnt++)
-					bComCmd[iCnt + 4] = WriteDate[iCnt];
-				bComCmd[Data + 4] = m_fwComSub.CalculationBccByte(bComCmd, Data + 4);
+				// The low 16 bits of a_lBlockNum go high byte first. The frame is a_bSize + 5 bytes,
+				// and the check byte covers the first a_bSize + 4.
+				bComCmd[2] = (byte)((a_lBlockNum & 0xFF00) >> 8);
+				bComCmd[3] = (byte)(a_lBlockNum & 0xFF);
+				for (iCnt = 0; iCnt < a_bSize; iCnt++)
+					bComCmd[iCnt + 4] = a_bData[iCnt];
+				bComCmd[a_bSize + 4] = m_fwComSub.CalculationBccByte(bComCmd, a_bSize + 4);
                 //送信要求
-				m_fwsSerial.Write(bComCmd, 0, Data + 5);
+				m_fwsSerial.Write(bComCmd, 0, a_bSize + 5);
 
 				m_fwsLog.LogWrite("FirmWrite:書込み要求送信");
 
-				// The expected reply is the Data + 5 byte echo plus one ACK/NAK byte.
-				blResult = ReadData(Data + 6, ref bRcvData);
+				// The expected reply is the a_bSize + 5 byte echo plus one ACK/NAK byte.
+				blResult = ReadData(a_bSize + 6, ref bRcvData);
 
 
 				if (blResult == false)
@@ -750,7 +749,7 @@ namespace Firmware_Writing
 					return blReturn;
 				}
 
-				for (iCnt = 0; iCnt < Data + 5; iCnt++)
+				for (iCnt = 0; iCnt < a_bSize + 5; iCnt++)
 				{
 					//受信した送信コマンド確認
 					bRepData[iCnt] = bRcvData[iCnt];
@@ -771,10 +770,10 @@ namespace Firmware_Writing
 				{
 					blReturn = true;
 
-					// Only the write whose WriteByte equals m_BccCom is followed by a checksum
-					// from the device. For example, the first checkpoint is WriteByte 0x4F, and
+					// Only the write whose a_lBlockNum equals m_BccCom is followed by a checksum
+					// from the device. For example, the first checkpoint is a_lBlockNum 0x4F, and
 					// the next is 0x5F after a checksum is read.
-					if (m_BccCom == WriteByte)			 //	WriteByteで
+					if (m_BccCom == a_lBlockNum)			 //	a_lBlockNumで
 					{
 						// At 0x1F the wait is ComSleep(600) then ComSleep(400) before the checksum
 						// is read; every other checkpoint waits only ComSleep(400).
@@ -793,11 +792,10 @@ namespace Firmware_Writing
 
                             // The computed and received values are stored in m_FileBcc and
                             // m_ReturnBcc whether or not they match.
-                            FileBcc1 = m_fwComSub.CalculationBccWord(m_blockBcc, 2048);
-							m_FileBcc = FileBcc1;
+                            m_FileBcc = m_fwComSub.CalculationBccWord(m_blockBcc, 2048);
 							m_ReturnBcc = RsvBCC;
 
-							if(FileBcc1 == RsvBCC)
+							if(m_FileBcc == RsvBCC)
 							{
 								blReturn = true;
 								bNackflg = true;
@@ -810,7 +808,7 @@ namespace Firmware_Writing
 							m_BccFlg = true;
 							// After any checksum read, matching or not, m_BccFlg is set and
 							// m_BccCom advances by 0x10. A failed checksum read leaves m_BccCom
-							// unchanged, so the same WriteByte stays the checkpoint.
+							// unchanged, so the same block number stays the checkpoint.
 							m_BccCom = m_BccCom + 0x10;
 						}
 						else
