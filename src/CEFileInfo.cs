@@ -141,11 +141,10 @@ public class CEFileInfo
 
                 if (isEnd == false)
                 {
-                    // v is -1 when nothing follows the Flash region. The file then counts as a
-                    // complete Flash-only image, and the SG and FifeTone arrays are left untouched.
-                    // The position is compared, since PeekChar decodes the next bytes as UTF-8.
-                    int v = (file.BaseStream.Position < file.BaseStream.Length) ? 0 : -1;
-					if (v == -1)
+                    // When nothing follows the Flash region, the file counts as a complete
+                    // Flash-only image, and the SG and FifeTone arrays are left untouched. The
+                    // position is compared, since PeekChar decodes the next bytes as UTF-8.
+					if (file.BaseStream.Position == file.BaseStream.Length)
 					{
                         bFlg = true;
                         isEnd = true;
