@@ -5,6 +5,7 @@
 using System;
 using System.Windows.Forms;
 using System.Threading;
+using CE99;
 
 namespace Firmware_Writing
 {
@@ -26,7 +27,7 @@ namespace Firmware_Writing
             _mutex = new System.Threading.Mutex(false, "FW4");
 
             // ミューテックスの所有権を要求する
-			if (_mutex.WaitOne(0, false) == false)
+			if (_mutex.WaitOne(CEDef.CST_WAITONE_FIRSTARGUMENT, false) == false)
 			{
 				// 失敗（クリティカルセクション内にすでに処理が実行されている）
 				// 何もせず終了する
